@@ -52,6 +52,7 @@ public class ADmanager : MonoBehaviour
         if (this.interstitialAd.IsLoaded())
         {
             this.interstitialAd.Show();
+            this.RequestInterstitialAd();
         }
     }
     public void Rewardvideo_Ad()
@@ -60,6 +61,7 @@ public class ADmanager : MonoBehaviour
         if (this.rewardBasedVideoAd.IsLoaded())
         {
             this.rewardBasedVideoAd.Show();
+            this.RequestVideoad();
         }
     }
 }

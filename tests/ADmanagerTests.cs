@@ -21,13 +21,13 @@ public class ADmanagerTests
         Assert.Equal(2, Lines("Ad shown: YOUR_BANNER_AD_UNIT_ID", "Display_Banner", "Display_Banner"));
     }
     [Fact]
-    public void InterstitialShowsOnceUntilLoadedAgain()
+    public void InterstitialShowsOnEveryPress()
     {
-        Assert.Equal(1, Lines("Ad shown: YOUR_INTERSTITIAL_AD_UNIT_ID", "InterstitialAd_Show", "InterstitialAd_Show"));
+        Assert.Equal(2, Lines("Ad shown: YOUR_INTERSTITIAL_AD_UNIT_ID", "InterstitialAd_Show", "InterstitialAd_Show"));
     }
     [Fact]
-    public void RewardedVideoShowsOnceUntilLoadedAgain()
+    public void RewardedVideoShowsOnEveryPress()
     {
-        Assert.Equal(1, Lines("Ad shown: YOUR_REWARDED_AD_UNIT_ID", "Rewardvideo_Ad", "Rewardvideo_Ad"));
+        Assert.Equal(2, Lines("Ad shown: YOUR_REWARDED_AD_UNIT_ID", "Rewardvideo_Ad", "Rewardvideo_Ad"));
     }
 }
